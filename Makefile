@@ -1,0 +1,9 @@
+bin/Report.exe: bin/CoDeReportingLibrary.dll example/Report.cs
+	mcs -out:$@ -r:$^
+bin/CoDeReportingLibrary.dll: src/*.cs
+	mkdir -p bin
+	mcs -t:library -r:System.Data -out:$@ $^
+test: bin/Report.exe
+	python3 stubs/sqlserver.py & sleep 1; \
+	mono bin/Report.exe ALFKI NOBODY >bin/out; kill $$!; \
+	printf 'ALFKI\t3\nNOBODY\t0\n' | diff - bin/out
