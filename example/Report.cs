@@ -1,9 +1,7 @@
-// In the report server's place: calls the library for each CustomerID given.
-using CoDeReportingLibrary;
-
+// Stands in for the report server.
 class Report {
     static void Main(string[] args) {
         foreach (string CustomerID in args)
-            System.Console.WriteLine(CustomerID + "\t" + CodeReportingFunctions.GetCustomerOrderCount(CustomerID));
+            System.Console.WriteLine(CustomerID + "\t" + CoDeReportingLibrary.CodeReportingFunctions.GetCustomerOrderCount(CustomerID));
     }
 }

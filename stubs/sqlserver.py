@@ -1,4 +1,4 @@
-# Stand-in for SQL Server: TDS on port 1433, counting @CustomerID's lines in stubs/Orders.txt.
+# SQL Server stand-in: counts @CustomerID in stubs/Orders.txt.
 import socket, struct
 done = b'\xfd' + bytes(12)
 server = socket.create_server(('127.0.0.1', 1433))
@@ -15,7 +15,7 @@ while True:
             position = struct.unpack('<I', body[:4])[0] + 6
             while position < len(body):
                 position += body[position] * 2 + 12
-                value = body[position:position + struct.unpack('<H', body[position - 2:position])[0]]
+                value = body[position:position + struct.unpack_from('<H', body, position - 2)[0]]
                 position += len(value)
             count = open('stubs/Orders.txt').read().split().count(value.decode('utf-16le'))
             answer = bytes.fromhex('81 0100 000000000000 38 00 d1') + struct.pack('<i', count) + done
